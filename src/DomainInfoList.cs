@@ -1,0 +1,31 @@
+using System;
+using Csla;
+using Csla.Data;
+using System.Data.SqlClient;
+using SelectStatement = FASTER.MotorPool.Business.Common.SelectStatement;
+using BusinessBase = FASTER.MotorPool.Business.Core.BusinessBase;
+using CustomizedSelfLoadType = FASTER.MotorPool.Business.CustomizedSelfLoadType;
+using System.Collections.Generic;
+using Csla.Server;
+using FASTER.MotorPool.ObjectCache;
+
+namespace FASTER.MotorPool.Business.Info
+{
+    /// <summary>
+    /// DomainInfo List Object
+    /// </summary>
+    [Serializable()]
+    [ObjectCache(CacheByCriteria = true)]
+    [ObjectFactory("FASTER.MotorPool.DataAccess.DomainInfoListDal, FASTER.MotorPool.DataAccess")]
+    public class DomainInfoList : ReadOnlyListBase<DomainInfoList, DomainInfo>
+    {
+        #region Constructor
+
+        /// <summary>
+        /// Cached per criteria by the ObjectCache attribute; built only by the factory.
+        /// </summary>
+        private DomainInfoList()
+        { }        
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using Csla;
+using Csla.Data;
+using System.Data.SqlClient;
+using SelectStatement = FASTER.MotorPool.Business.Common.SelectStatement;
+using BusinessBase = FASTER.MotorPool.Business.Core.BusinessBase;
+using CustomizedSelfLoadType = FASTER.MotorPool.Business.CustomizedSelfLoadType;
+using System.Collections.Generic;
+using Csla.Server;
+
+namespace FASTER.MotorPool.Business.Info
+{
+    /// <summary>
+    /// ReservationPassengerDetailInfo List Object
+    /// </summary>
+    [Serializable()]
+    [ObjectFactory("FASTER.MotorPool.DataAccess.ReservationPassengerDetailInfoListDal, FASTER.MotorPool.DataAccess")]
+    public class ReservationPassengerDetailInfoList : ReadOnlyListBase<ReservationPassengerDetailInfoList, ReservationPassengerDetailInfo>
+    {       
+        #region Constructor
+
+        /// <summary>
+        /// Private constructor; the list is built and filled only by the factory named in the
+        /// ObjectFactory attribute.
+        /// </summary>
+        private ReservationPassengerDetailInfoList()
+        { }
+        #endregion
+    }
+}
