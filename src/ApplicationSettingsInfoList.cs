@@ -1,5 +1,6 @@
 using System;
 using Csla;
+using Csla.Server;
 using FASTER.MotorPool.ObjectCache;
 using FASTER.MotorPool.Common;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlTypes;
 using Csla;
+using Csla.Server;
 using Csla.Serialization;
 using FASTER.MotorPool.Common;
 using FASTER.MotorPool.Business.NameValue;

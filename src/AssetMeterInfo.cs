@@ -1,5 +1,6 @@
 using System;
 using Csla;
+using Csla.Server;
 
 namespace FASTER.MotorPool.Business.Info
 {

@@ -1,11 +1,11 @@
 using System;
 using System.Data.SqlTypes;
 using Csla;
+using Csla.Server;
 using Csla.Serialization;
 using FASTER.MotorPool.ObjectCache;
 using FASTER.MotorPool.Common;
 using FASTER.MotorPool.Resource;
-using Csla.Security;
 using Csla.Rules;
 using Csla.Rules.CommonRules;
 

@@ -1,10 +1,10 @@
 using System;
 using System.Data.SqlTypes;
 using Csla;
+using Csla.Server;
 using Csla.Serialization;
 using FASTER.MotorPool.Common;
 using FASTER.MotorPool.Resource;
-using Csla.Security;
 
 namespace FASTER.MotorPool.Business.Info
 {

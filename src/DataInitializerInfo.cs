@@ -1,7 +1,6 @@
 using System;
 using Csla;
 using Csla.Serialization;
-using Csla.Data;
 using Csla.Server;
 using FASTER.MotorPool.Business.NameValue;
 

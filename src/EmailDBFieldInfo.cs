@@ -2,8 +2,6 @@ using System;
 using Csla;
 using System.Reflection;
 using System.Data.SqlClient;
-using Csla.Server.Hosts;
-using Csla.Data;
 using Csla.Core;
 using Csla.Rules;
 using Csla.Rules.CommonRules;

@@ -1,9 +1,7 @@
 using Csla;
 using System.Data.SqlClient;
 using System;
-using Csla.Server.Hosts;
 using FASTER.MotorPool.Common;
-using Csla.Data;
 using Csla.Rules;
 using Csla.Rules.CommonRules;
 using Csla.Core;

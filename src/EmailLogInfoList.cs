@@ -1,7 +1,6 @@
 using System;
 using Csla;
 using System.Data.SqlClient;
-using Csla.Server.Hosts;
 using System.Xml.Serialization;
 using System.Security;
 using FASTER.MotorPool.Common;

@@ -1,8 +1,6 @@
 using System;
 using Csla;
 using System.Data.SqlClient;
-using Csla.Server.Hosts;
-using Csla.Data;
 using FASTER.MotorPool.Common;
 
 namespace FASTER.MotorPool.Business.Info

@@ -1,11 +1,16 @@
 using System;
 using Csla;
+using Csla.Server;
 using Csla.Serialization;
 using Csla.Serialization.Mobile;
+using FASTER.MotorPool.Common;
+using FASTER.MotorPool.ObjectCache;
 
 namespace FASTER.MotorPool.Business.Info
 {
     [Serializable]
+    [ObjectFactory("FASTER.MotorPool.DataAccess.ExistingKeyperAssetInfoDal, FASTER.MotorPool.DataAccess")]
+    [global::FASTER.MotorPool.ObjectCache.ObjectCache(CacheByCriteria = true)]
     public class ExistingKeyperAssetInfo : ReadOnlyBase<ExistingKeyperAssetInfo>
     {
         public static readonly PropertyInfo<string> AssetNumberProperty = RegisterProperty<string>(p => p.AssetNumber);
@@ -18,6 +23,11 @@ namespace FASTER.MotorPool.Business.Info
         public string SerialNumber
         {
             get { return GetProperty<string>(SerialNumberProperty); }
+        }
+
+        public ExistingKeyperAssetInfo()
+        {
+            
         }
     }
 }

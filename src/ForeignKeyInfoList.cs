@@ -1,5 +1,4 @@
 using Csla;
-using Csla.Data;
 using System;
 
 namespace FASTER.MotorPool.Business.Info

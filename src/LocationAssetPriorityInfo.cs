@@ -1,14 +1,13 @@
 using System;
 using System.Data.SqlTypes;
 using Csla;
+using Csla.Server;
 using Csla.Serialization;
 using FASTER.MotorPool.ObjectCache;
 using FASTER.MotorPool.Common;
 using FASTER.MotorPool.Resource;
-using Csla.Security;
 using Csla.Rules;
 using Csla.Rules.CommonRules;
-using Csla.Reflection;
 
 namespace FASTER.MotorPool.Business.Info
 {

@@ -1,9 +1,6 @@
-using DataAccess;
 using FASTER.MotorPool.ObjectCache;
 using System;
 using BO = Csla;
-using SRSS =FASTER.MotorPool.Resource.Setup.Setup;
-using DO=DataObjects;
 using Csla;
 
 
@@ -335,14 +332,10 @@ namespace FASTER.MotorPool.Business.Info
             get { return GetProperty(KeyBoxSystemNameProperty); }
 
         }
-        /// <summary>
-        /// The getter reads KeyBoxSystemNameProperty, so CurrentKeyBoxSystemNameProperty is
-        /// registered but never read through this property.
-        /// </summary>
         public static readonly PropertyInfo<string> CurrentKeyBoxSystemNameProperty = RegisterProperty<string>(p => p.CurrentKeyBoxSystemName);
         public string CurrentKeyBoxSystemName
         {
-            get { return GetProperty(KeyBoxSystemNameProperty); }
+            get { return GetProperty(CurrentKeyBoxSystemNameProperty); }
 
         }
         #region Object Validation rules

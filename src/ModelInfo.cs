@@ -1,4 +1,5 @@
 using Csla;
+using Csla.Server;
 using FASTER.MotorPool.ObjectCache;
 using System;
 

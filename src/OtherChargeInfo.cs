@@ -1,9 +1,6 @@
-using DataAccess;
 using FASTER.MotorPool.ObjectCache;
-using FASTER.MotorPool.Resource.Common;
 using System;
 using BO = Csla;
-using SRSS = FASTER.MotorPool.Resource.Setup.Setup;
 using Csla;
 
 

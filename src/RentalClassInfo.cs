@@ -1,12 +1,9 @@
 using System;
 
 using Csla;
-using Csla.Data;
 using Csla.Serialization;
 using Csla.Server;
 using FASTER.MotorPool.ObjectCache;
-using FASTER.MotorPool.ObjectCache.Service;
-using FASTER.MotorPool.Resources;
 
 namespace FASTER.MotorPool.Business.Info
 {

@@ -3,11 +3,9 @@ using System.Linq;
 using System.Data;
 using System.Collections.Generic;
 using Csla;
-using Csla.Data;
 using Csla.Serialization;
 using Csla.Server;
 using FASTER.MotorPool.Common;
-using FASTER.MotorPool.Resources;
 namespace FASTER.MotorPool.Business.Info
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using FASTER.MotorPool.ObjectCache;
-using NameValueList = FASTER.MotorPool.Business.NameValue.NameValueList;
 using Csla;
 using Csla.Server;
 using FASTER.MotorPool.Common;

@@ -1,7 +1,6 @@
 using Csla;
 using FASTER.MotorPool.Common;
 using System;
-using Csla.Data;
 using Csla.Server;
 
 namespace FASTER.MotorPool.Business.Info

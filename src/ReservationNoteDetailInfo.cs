@@ -1,7 +1,6 @@
 using FASTER.MotorPool.Common;
 using Csla;
 using System;
-using Csla.Data;
 using Csla.Server;
 
 namespace FASTER.MotorPool.Business.Info

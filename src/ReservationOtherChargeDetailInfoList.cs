@@ -1,7 +1,5 @@
 using System;
 using Csla;
-using Csla.Data;
-using Csla.Threading;
 using Csla.Server;
 using FASTER.MotorPool.Common;
 

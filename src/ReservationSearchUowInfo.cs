@@ -1,10 +1,6 @@
 using System;
 using Csla;
-using Csla.Data;
 using System.Data.SqlClient;
-using SelectStatement = FASTER.MotorPool.Business.Common.SelectStatement;
-using BusinessBase = FASTER.MotorPool.Business.Core.BusinessBase;
-using CustomizedSelfLoadType = FASTER.MotorPool.Business.CustomizedSelfLoadType;
 using System.Collections.Generic;
 using Csla.Server;
 using FASTER.MotorPool.ObjectCache;

@@ -1,7 +1,6 @@
 using System;
 
 using Csla;
-using Csla.Data;
 using Csla.Serialization;
 
 namespace FASTER.MotorPool.Business.Info

@@ -1,6 +1,5 @@
 using System;
 using Csla;
-using Csla.Data;
 using Csla.Serialization;
 using Csla.Server;
 using FASTER.MotorPool.ObjectCache;

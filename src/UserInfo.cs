@@ -1,11 +1,8 @@
 using System;
 using FASTER.MotorPool.Common;
-using FASTER.MotorPool.Common.Criteria;
 using FASTER.MotorPool.Business.NameValue;
 using Csla;
 using Resources = FASTER.MotorPool.Resource.StringResource;
-using FASTER.MotorPool.Common.Common.Constants;
-using FASTER.MotorPool.Common.Encryption;
 using FASTER.MotorPool.ObjectCache;
 
 namespace FASTER.MotorPool.Business.Info

@@ -1,0 +1,9 @@
+using System;
+
+namespace FASTER.MotorPool.Common
+{
+    [Serializable]
+    public class CommonUserLocationCriteria
+    {
+    }
+}
