@@ -86,3 +86,292 @@ CREATE TABLE Account (
     ModifiedUserID INTEGER NOT NULL DEFAULT 0,
     ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
 );
+
+-- Places, classes and assets.
+CREATE TABLE Country (
+    CountryID INTEGER PRIMARY KEY,
+    CountryName TEXT NOT NULL
+);
+
+CREATE TABLE State (
+    StateID INTEGER PRIMARY KEY,
+    StateName TEXT NOT NULL,
+    CountryID INTEGER NOT NULL
+);
+
+CREATE TABLE TimeZone (
+    TimeZoneID INTEGER PRIMARY KEY,
+    BaseUtcOffset NUMERIC NOT NULL DEFAULT 0,
+    DaylightName TEXT,
+    DisplayName TEXT,
+    KeyName TEXT,
+    StandardName TEXT,
+    SupportsDaylightSaving INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE Location (
+    LocationID INTEGER PRIMARY KEY,
+    LocationCode TEXT,
+    LocationName TEXT NOT NULL,
+    Address TEXT,
+    City TEXT,
+    CountryID INTEGER,
+    StateID INTEGER,
+    TimeZoneID INTEGER,
+    ZipCode TEXT,
+    Phone1 TEXT,
+    Phone2 TEXT,
+    Fax TEXT,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    LocationType INTEGER NOT NULL DEFAULT 0,
+    IsApprovedForReservation INTEGER NOT NULL DEFAULT 0,
+    MonStartTime TEXT, MonEndTime TEXT, TueStartTime TEXT, TueEndTime TEXT,
+    WednStartTime TEXT, WednEndTime TEXT, ThurStartTime TEXT, ThurEndTime TEXT,
+    FriStartTime TEXT, FriEndTime TEXT, SatStartTime TEXT, SatEndTime TEXT,
+    SunStartTime TEXT, SunEndTime TEXT,
+    IsMondayChecked INTEGER NOT NULL DEFAULT 0,
+    IsTuesdayChecked INTEGER NOT NULL DEFAULT 0,
+    IsWednesdayChecked INTEGER NOT NULL DEFAULT 0,
+    IsThursdayChecked INTEGER NOT NULL DEFAULT 0,
+    IsFridayChecked INTEGER NOT NULL DEFAULT 0,
+    IsSaturdayChecked INTEGER NOT NULL DEFAULT 0,
+    IsSundayChecked INTEGER NOT NULL DEFAULT 0,
+    KeyBoxSystemName TEXT,
+    CurrentKeyBoxSystemName TEXT,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- The locations whose reservations a user works with.
+CREATE TABLE UserLocation (
+    UserID INTEGER NOT NULL,
+    LocationID INTEGER NOT NULL
+);
+
+CREATE TABLE MeterType (
+    MeterTypeID INTEGER PRIMARY KEY,
+    MeterType TEXT NOT NULL
+);
+
+CREATE TABLE RentalClass (
+    ClassID INTEGER PRIMARY KEY,
+    Class TEXT NOT NULL,
+    Description TEXT,
+    ShortDescription TEXT,
+    Image TEXT,
+    ImageName TEXT,
+    MeterTypeID INTEGER,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- The rental classes offered at each location.
+CREATE TABLE LocationRentalClass (
+    LocationID INTEGER NOT NULL,
+    ClassID INTEGER NOT NULL
+);
+
+CREATE TABLE AssetStatus (
+    AssetStatusID INTEGER PRIMARY KEY,
+    AssetsStatus TEXT NOT NULL,
+    AssetStatusDescription TEXT,
+    ShortDescription TEXT,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    IsAvailableForReservation INTEGER NOT NULL DEFAULT 0,
+    IsFinalState INTEGER NOT NULL DEFAULT 0,
+    CanReopen INTEGER NOT NULL DEFAULT 0,
+    IsSystemDefined INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE Asset (
+    AssetID INTEGER PRIMARY KEY,
+    AssetNumber TEXT NOT NULL,
+    SerialNumber TEXT,
+    AssetStatusID INTEGER,
+    LocationID INTEGER,
+    ClassID INTEGER,
+    MakeID INTEGER,
+    ModelID INTEGER
+);
+
+CREATE TABLE AssetPriority (
+    AssetPriorityID INTEGER PRIMARY KEY,
+    AssetPriority TEXT NOT NULL,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    OrderSequence INTEGER NOT NULL DEFAULT 0
+);
+
+-- The priority that a user gives to the assets of a class at a location.
+CREATE TABLE LocationAssetPriority (
+    LocationAssetPriorityID INTEGER PRIMARY KEY,
+    UserID INTEGER,
+    LocationID INTEGER NOT NULL,
+    ClassID INTEGER NOT NULL,
+    AssetPriorityID INTEGER,
+    NoLocation INTEGER,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Settings.
+CREATE TABLE ApplicationSetting (
+    ApplicationSettingID INTEGER PRIMARY KEY,
+    Setting TEXT NOT NULL,
+    Value TEXT,
+    FriendlyName TEXT,
+    SettingDesc TEXT,
+    DomainID INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE GlobalSetting (
+    GlobalSettingID INTEGER PRIMARY KEY,
+    GlobalSettingText TEXT NOT NULL,
+    GlobalSettingValue TEXT,
+    GlobalSettingDescription TEXT,
+    IsConfigurable INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- What a location charges when a reservation is cancelled.
+CREATE TABLE LocationCancellationCharge (
+    LocationCancellationChargeID INTEGER PRIMARY KEY,
+    LocationID INTEGER,
+    FlatChargeUnit TEXT,
+    CancellationChargeUnit TEXT,
+    CancellationChargeAmount NUMERIC,
+    FlatChargeAmount NUMERIC,
+    CancellationChargeHour NUMERIC,
+    CancellationChargePriorHour NUMERIC,
+    FlatChargeChecked INTEGER NOT NULL DEFAULT 0,
+    CancellationChargeAmountChecked INTEGER NOT NULL DEFAULT 0,
+    CancellationChargeHourChecked INTEGER NOT NULL DEFAULT 0,
+    TaxChargeChecked INTEGER NOT NULL DEFAULT 0,
+    OtherChargeChecked INTEGER NOT NULL DEFAULT 0,
+    CancellationNoShowCharge NUMERIC,
+    CancellationNoShowChecked INTEGER NOT NULL DEFAULT 0,
+    CancellationNoShowUnit TEXT,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Drivers and their licences.
+CREATE TABLE Driver (
+    DriverID INTEGER PRIMARY KEY,
+    PersonID INTEGER NOT NULL,
+    DriverNumber TEXT NOT NULL,
+    DriverNumberExpirationDate TEXT,
+    LicenseClass TEXT,
+    LicenseEndorsement TEXT,
+    LicenseRestriction TEXT
+);
+
+CREATE TABLE LicenseType (
+    LicenseTypeID INTEGER PRIMARY KEY,
+    LicenseType TEXT NOT NULL
+);
+
+CREATE TABLE LicenseClass (
+    LicenseClassID INTEGER PRIMARY KEY,
+    ClassCode TEXT NOT NULL,
+    ClassDescription TEXT,
+    LicenseTypeID INTEGER,
+    CountryID INTEGER NOT NULL,
+    StateID INTEGER NOT NULL,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    IsSystemDefault INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER,
+    CreatedDateTime TEXT,
+    ModifiedUserID INTEGER,
+    ModifiedDateTime TEXT
+);
+
+CREATE TABLE LicenseEndorsement (
+    LicenseEndorsementID INTEGER PRIMARY KEY,
+    EndorsementCode TEXT NOT NULL,
+    EndorsementDescription TEXT,
+    LicenseTypeID INTEGER,
+    CountryID INTEGER NOT NULL,
+    StateID INTEGER NOT NULL,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    IsSystemDefault INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER,
+    CreatedDateTime TEXT,
+    ModifiedUserID INTEGER,
+    ModifiedDateTime TEXT
+);
+
+CREATE TABLE LicenseRestriction (
+    LicenseRestrictionID INTEGER PRIMARY KEY,
+    RestrictionCode TEXT NOT NULL,
+    RestrictionDescription TEXT,
+    LicenseTypeID INTEGER,
+    CountryID INTEGER NOT NULL,
+    StateID INTEGER NOT NULL,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    IsSystemDefault INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER,
+    CreatedDateTime TEXT,
+    ModifiedUserID INTEGER,
+    ModifiedDateTime TEXT
+);
+
+-- E-mail templates, their merge fields, and the log of e-mails sent.
+CREATE TABLE EmailTemplatePurpose (
+    EmailTemplatePurposeID INTEGER PRIMARY KEY,
+    EmailTemplatePurpose TEXT NOT NULL,
+    IsAdminEmail INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE EmailDBField (
+    EmailDBFieldID INTEGER PRIMARY KEY,
+    EmailDBField TEXT NOT NULL,
+    EmailTemplatePurposeID INTEGER NOT NULL,
+    RowStamp BLOB
+);
+
+CREATE TABLE EmailTemplate (
+    EmailTemplateID INTEGER PRIMARY KEY,
+    EmailTemplatePurposeID INTEGER,
+    ToAddress TEXT,
+    CCAddress TEXT,
+    BCCAddress TEXT,
+    Subject TEXT,
+    Message TEXT,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    IsIncludeCalendarAppointment INTEGER NOT NULL DEFAULT 0,
+    SendAppointmentFor INTEGER,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT
+);
+
+CREATE TABLE EmailLog (
+    EmailLogID INTEGER PRIMARY KEY,
+    ReservationID INTEGER,
+    EmailTemplateID INTEGER NOT NULL,
+    Date TEXT,
+    EmailFrom TEXT,
+    EmailTo TEXT,
+    EmailCC TEXT,
+    EmailBCC TEXT,
+    EmailBody TEXT,
+    IsEmailSent INTEGER NOT NULL DEFAULT 0,
+    UserID INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT
+);
