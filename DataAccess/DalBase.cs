@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
 using System.Linq;
@@ -71,7 +72,9 @@ namespace FASTER.MotorPool.DataAccess
         private object Load(Type type, SqliteDataReader reader)
         {
             var obj = Activator.CreateInstance(type, true);
-            var columns = Enumerable.Range(0, reader.FieldCount).ToDictionary(reader.GetName, i => i, StringComparer.OrdinalIgnoreCase);
+            var columns = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+            for (var i = 0; i < reader.FieldCount; i++)
+                columns.TryAdd(reader.GetName(i), i);
             foreach (var property in PropertyInfoManager.GetRegisteredProperties(type))
                 if (columns.TryGetValue(property.Name, out var ordinal) && !reader.IsDBNull(ordinal))
                     LoadProperty(obj, property, ConvertTo(reader.GetValue(ordinal), property.Type));

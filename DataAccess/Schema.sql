@@ -159,7 +159,6 @@ CREATE TABLE RentalClass (
     ClassID INTEGER PRIMARY KEY,
     Class TEXT NOT NULL,
     Description TEXT,
-    ShortDescription TEXT,
     Image TEXT,
     ImageName TEXT,
     MeterTypeID INTEGER,
@@ -374,4 +373,256 @@ CREATE TABLE EmailLog (
     UserID INTEGER NOT NULL DEFAULT 0,
     CreatedUserID INTEGER NOT NULL DEFAULT 0,
     CreatedDateTime TEXT
+);
+
+-- What each location sets, offers and charges.
+CREATE TABLE LocationSettings (
+    LocationSettingsID INTEGER PRIMARY KEY,
+    LocationID INTEGER,
+    LocationSettingsName TEXT NOT NULL,
+    LocationSettingsValue TEXT,
+    LocationSettingsDescription TEXT,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE TaxCharge (
+    TaxChargeID INTEGER PRIMARY KEY,
+    TaxCharges TEXT NOT NULL,
+    TaxChargeDesc TEXT,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreationDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE OtherCharge (
+    OtherChargeID INTEGER PRIMARY KEY,
+    OtherCharges TEXT NOT NULL,
+    OtherChargeDesc TEXT,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    CustomerAddOn INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreationDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE LocationTaxCharge (
+    LocationTaxChargeID INTEGER PRIMARY KEY,
+    LocationID INTEGER NOT NULL,
+    TaxChargeID INTEGER NOT NULL,
+    Amount NUMERIC,
+    Unit TEXT,
+    IsApplyToAllReservation INTEGER NOT NULL DEFAULT 0,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE LocationOtherCharge (
+    LocationOtherChargeID INTEGER PRIMARY KEY,
+    LocationID INTEGER NOT NULL,
+    OtherChargeID INTEGER NOT NULL,
+    Amount NUMERIC,
+    Unit TEXT,
+    IsApplytoAllReservation INTEGER NOT NULL DEFAULT 0,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE LocationModificationCharge (
+    LocationModificationChargeID INTEGER PRIMARY KEY,
+    LocationID INTEGER,
+    FlatChargeUnit TEXT,
+    ModificationChargeUnit TEXT,
+    ModificationChargeAmount NUMERIC,
+    FlatChargeAmount NUMERIC,
+    ModificationChargeHour NUMERIC,
+    ModificationChargePriorHour NUMERIC,
+    FlatChargeChecked INTEGER NOT NULL DEFAULT 0,
+    ModificationChargeAmountChecked INTEGER NOT NULL DEFAULT 0,
+    ModificationChargeHourChecked INTEGER NOT NULL DEFAULT 0,
+    TaxChargeChecked INTEGER NOT NULL DEFAULT 0,
+    OtherChargeChecked INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE ReservationType (
+    ReservationTypeID INTEGER PRIMARY KEY,
+    ReservationType TEXT NOT NULL
+);
+
+CREATE TABLE TermsCondition (
+    TermsConditionID INTEGER PRIMARY KEY,
+    LocationID INTEGER NOT NULL,
+    ReservationTypeID INTEGER NOT NULL,
+    TermsCondition TEXT,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreationDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE Reason (
+    ReasonID INTEGER PRIMARY KEY,
+    ReasonFor TEXT NOT NULL,
+    ReasonDescription TEXT,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    IsSystemDefined INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE RefreshToken (
+    ID INTEGER PRIMARY KEY,
+    UserID INTEGER NOT NULL,
+    Token TEXT NOT NULL,
+    Expires TEXT NOT NULL,
+    IsExpired INTEGER NOT NULL DEFAULT 0,
+    IsActive INTEGER NOT NULL DEFAULT 1,
+    CreatedDate TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    CreatedByIp TEXT,
+    RevokedDate TEXT,
+    RevokedByIp TEXT,
+    ReplacedByToken TEXT
+);
+
+-- Rental hours and prices.
+CREATE TABLE RentalHour (
+    LocationID INTEGER NOT NULL,
+    HourlyHour INTEGER NOT NULL DEFAULT 0,
+    DailyHour INTEGER NOT NULL DEFAULT 0,
+    WeeklyHour INTEGER NOT NULL DEFAULT 0,
+    MonthlyHour INTEGER NOT NULL DEFAULT 0,
+    YearlyHour INTEGER NOT NULL DEFAULT 0,
+    NoLocation INTEGER NOT NULL DEFAULT 0,
+    OperationalHour NUMERIC NOT NULL DEFAULT 0
+);
+
+CREATE TABLE RentalType (
+    RentalTypeID INTEGER PRIMARY KEY,
+    RentalType TEXT NOT NULL,
+    IsLongTerm INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE RentalPrice (
+    RentalPriceID INTEGER PRIMARY KEY,
+    RentalClassID INTEGER NOT NULL,
+    LocationID INTEGER NOT NULL,
+    ChargeType TEXT,
+    PerMeterCharge NUMERIC,
+    MeterTypeID INTEGER,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    NoLocation INTEGER NOT NULL DEFAULT 0,
+    IsMeterBasedChargeType INTEGER NOT NULL DEFAULT 0,
+    IsDurationBasedChargeType INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE RentalPriceDetail (
+    RentalPriceDetailID INTEGER PRIMARY KEY,
+    RentalPriceID INTEGER NOT NULL,
+    RentalTypeID INTEGER NOT NULL,
+    RentalCharge NUMERIC,
+    MinMeter INTEGER NOT NULL DEFAULT 0,
+    MinDuration INTEGER,
+    MinDurationUnit TEXT,
+    FreeMeter INTEGER,
+    GracePeriod INTEGER,
+    GracePeriodUnit TEXT,
+    IsChargeApplicable INTEGER NOT NULL DEFAULT 0,
+    RentalHour INTEGER,
+    OperationalHour NUMERIC NOT NULL DEFAULT 0,
+    ChargeMethod INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- The prices as they stood when a reservation was made.
+CREATE TABLE RentalPriceHistory (
+    RentalPriceHistoryID INTEGER PRIMARY KEY,
+    ReservationID INTEGER NOT NULL,
+    RentalPriceID INTEGER NOT NULL,
+    LocationID INTEGER NOT NULL,
+    RentalClassID INTEGER NOT NULL,
+    ChargeType TEXT,
+    PerMeterCharge NUMERIC,
+    MeterTypeID INTEGER,
+    IsObsolete INTEGER NOT NULL DEFAULT 0,
+    IsMeterBasedChargeType INTEGER NOT NULL DEFAULT 0,
+    IsDurationBasedChargeType INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE RentalPriceDetailHistory (
+    RentalPriceDetailHistoryID INTEGER PRIMARY KEY,
+    RentalPriceHistoryID INTEGER NOT NULL,
+    RentalPriceDetailID INTEGER NOT NULL,
+    RentalPriceID INTEGER NOT NULL,
+    RentalTypeID INTEGER NOT NULL,
+    RentalCharge NUMERIC,
+    MinMeter INTEGER,
+    MinDuration INTEGER,
+    MinDurationUnit TEXT,
+    FreeMeter INTEGER,
+    GracePeriod INTEGER,
+    GracePeriodUnit TEXT,
+    IsChargeApplicable INTEGER NOT NULL DEFAULT 0,
+    RentalHour INTEGER,
+    OperationalHour NUMERIC NOT NULL DEFAULT 0,
+    ChargeMethod INTEGER NOT NULL DEFAULT 0,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- Reservations and their notes.
+CREATE TABLE ReservationStatus (
+    ReservationStatusID INTEGER PRIMARY KEY,
+    ReservationStatus TEXT NOT NULL
+);
+
+CREATE TABLE Reservation (
+    ReservationID INTEGER PRIMARY KEY,
+    ReservationNumber INTEGER NOT NULL,
+    AssetID INTEGER,
+    LocationID INTEGER NOT NULL,
+    ReturnLocationID INTEGER NOT NULL,
+    RentalClassID INTEGER NOT NULL,
+    ReservationStatusID INTEGER NOT NULL,
+    DriverID INTEGER,
+    PickUpDateTime TEXT NOT NULL,
+    ReturnDateTime TEXT NOT NULL,
+    DispatchedDateTime TEXT
+);
+
+CREATE TABLE ReservationNote (
+    ReservationNoteID INTEGER PRIMARY KEY,
+    ReservationID INTEGER NOT NULL,
+    IsComment INTEGER NOT NULL DEFAULT 0,
+    Subject TEXT,
+    Note TEXT,
+    CreatedUserID INTEGER NOT NULL DEFAULT 0,
+    CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER NOT NULL DEFAULT 0,
+    ModifiedDatetime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
 );

@@ -35,6 +35,13 @@ namespace FASTER.MotorPool.Tests
         }
 
         [Fact]
+        public void ConfigSettingsAreEveryAppSetting()
+        {
+            Assert.Equal(new[] { ("ApplicationName", "Fleet Reservation"), ("DefaultPageSize", "25") },
+                WebConfigInfoList.GetWebConfigInfo().Select(s => (s.Key, s.Value)));
+        }
+
+        [Fact]
         public void ConnectionStringIsTakenApart()
         {
             Assert.Equal("motorpool-tests.db", ConnectionStringConfigInfo.ConnectionStringInfoGet().DataSource);

@@ -5,5 +5,7 @@ namespace FASTER.MotorPool.Common
     [Serializable]
     public class ReservationNoteCriteria
     {
+        /// <summary>The reservation whose notes are listed.</summary>
+        public int ReservationID { get; set; }
     }
 }
