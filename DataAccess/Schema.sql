@@ -626,3 +626,42 @@ CREATE TABLE ReservationNote (
     ModifiedUserID INTEGER NOT NULL DEFAULT 0,
     ModifiedDatetime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
 );
+
+-- Lookups of the search and booking screens.
+CREATE TABLE UserDepartment (
+    UserID INTEGER NOT NULL,
+    DepartmentID INTEGER NOT NULL
+);
+
+CREATE TABLE ChargeType (
+    ChargeTypeID INTEGER PRIMARY KEY,
+    ChargeType TEXT NOT NULL
+);
+
+CREATE TABLE Organization (
+    OrganizationID INTEGER PRIMARY KEY,
+    OrganizationName TEXT NOT NULL
+);
+
+CREATE TABLE AssetUsage (
+    AssetUsageID INTEGER PRIMARY KEY,
+    AssetUsage TEXT NOT NULL
+);
+
+CREATE TABLE AssetSite (
+    AssetSiteID INTEGER PRIMARY KEY,
+    AssetSite TEXT NOT NULL
+);
+
+CREATE TABLE Make (
+    MakeID INTEGER PRIMARY KEY,
+    Make TEXT NOT NULL,
+    IsObsolete INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE Model (
+    ModelID INTEGER PRIMARY KEY,
+    MakeID INTEGER NOT NULL,
+    Model TEXT NOT NULL,
+    IsObsolete INTEGER NOT NULL DEFAULT 0
+);

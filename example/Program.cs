@@ -7,7 +7,7 @@ using FASTER.MotorPool.Business.Info;
 using FASTER.MotorPool.DataAccess;
 using Microsoft.Data.Sqlite;
 
-// A fresh database from the shipped schema, with one user whose role grants two permissions.
+// A fresh database from the shipped schema, with one location and one user whose role grants two permissions.
 File.Delete(new SqliteConnectionStringBuilder(DalBase.ConnectionString).DataSource);
 using (var connection = new SqliteConnection(DalBase.ConnectionString))
 {
@@ -20,7 +20,8 @@ using (var connection = new SqliteConnection(DalBase.ConnectionString))
         INSERT INTO Permission (PermissionID, PermissionCode, PermissionName) VALUES (200, 'SetupLocationAdd', 'Add locations'), (201, 'SetupLocationEdit', 'Edit locations');
         INSERT INTO Role (RoleID, Role) VALUES (1, 'Location clerk');
         INSERT INTO RolePermission (RoleID, PermissionID) VALUES (1, 200), (1, 201);
-        INSERT INTO UserRole (UserID, RoleID) VALUES (7, 1);";
+        INSERT INTO UserRole (UserID, RoleID) VALUES (7, 1);
+        INSERT INTO Location (LocationID, LocationName, City) VALUES (1, 'North Depot', 'Springfield');";
     command.ExecuteNonQuery();
 }
 SqliteConnection.ClearAllPools();
@@ -40,6 +41,8 @@ ApplicationContext.ClientContext[GlobalContext.DriverNumberExpirationDateTimeKey
 
 Console.WriteLine($"User {GlobalContext.UserID} ({GlobalContext.UserName}): {GlobalContext.FullName}");
 Console.WriteLine($"Driver: {GlobalContext.IsDriver}, licence expires {GlobalContext.DriverNumberExpirationDateTime:yyyy-MM-dd}");
-Console.WriteLine($"May add locations: {Security.HasAccessPermission("SetupLocationAdd")}");
+var location = LocationInfo.Get(1);
+Console.WriteLine($"Location {location.LocationID}: {location.LocationName}, {location.City}");
+Console.WriteLine($"May add locations: {location.CanAddObject}");
 Console.WriteLine($"May delete locations: {Security.HasAccessPermission("SetupLocationDelete")}");
 Console.WriteLine($"Setup domain: {Security.HasDomainPermission("SET")}");

@@ -5,5 +5,7 @@ namespace FASTER.MotorPool.Common
     [Serializable]
     public class ReservationSearchUowCriteria
     {
+        /// <summary>The user who searches.</summary>
+        public int UserID { get; set; }
     }
 }

@@ -1,0 +1,25 @@
+using FASTER.MotorPool.Business.Info;
+using FASTER.MotorPool.Business.NameValue;
+using FASTER.MotorPool.Common;
+
+namespace FASTER.MotorPool.DataAccess
+{
+    /// <summary>
+    /// The lists that the application starts with: the user's locations, the asset statuses, the
+    /// rental classes at the user's locations and the meter types.
+    /// </summary>
+    public class DataInitializerInfoDal : DalBase
+    {
+        public DataInitializerInfo Fetch(CommonUserLocationCriteria criteria)
+        {
+            var info = Create<DataInitializerInfo>();
+            info.LocationList = FetchNameValueList<DataInitializerNVDList>(
+                @"SELECT l.LocationID, l.LocationName FROM UserLocation ul JOIN Location l ON l.LocationID = ul.LocationID
+                  WHERE ul.UserID = @UserID ORDER BY l.LocationName", new { criteria.UserID });
+            info.StatusList = AssetStatusInfoList.GetInfoList();
+            info.ClassList = RentalClassInfoList.GetListByCriteria(criteria);
+            info.MeterTypeList = FetchNameValueList<MeterTypeNVList>("SELECT MeterTypeID, MeterType FROM MeterType ORDER BY MeterType");
+            return info;
+        }
+    }
+}
