@@ -179,7 +179,6 @@ CREATE TABLE AssetStatus (
     AssetStatusID INTEGER PRIMARY KEY,
     AssetsStatus TEXT NOT NULL,
     AssetStatusDescription TEXT,
-    ShortDescription TEXT,
     IsObsolete INTEGER NOT NULL DEFAULT 0,
     IsAvailableForReservation INTEGER NOT NULL DEFAULT 0,
     IsFinalState INTEGER NOT NULL DEFAULT 0,
