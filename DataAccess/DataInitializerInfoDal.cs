@@ -13,9 +13,7 @@ namespace FASTER.MotorPool.DataAccess
         public DataInitializerInfo Fetch(CommonUserLocationCriteria criteria)
         {
             var info = Create<DataInitializerInfo>();
-            info.LocationList = FetchNameValueList<DataInitializerNVDList>(
-                @"SELECT l.LocationID, l.LocationName FROM UserLocation ul JOIN Location l ON l.LocationID = ul.LocationID
-                  WHERE ul.UserID = @UserID ORDER BY l.LocationName", new { criteria.UserID });
+            info.LocationList = FetchNameValueList<DataInitializerNVDList>(ReservationLookupInfoDal.UserLocations, new { criteria.UserID });
             info.StatusList = AssetStatusInfoList.GetInfoList();
             info.ClassList = RentalClassInfoList.GetListByCriteria(criteria);
             info.MeterTypeList = FetchNameValueList<MeterTypeNVList>("SELECT MeterTypeID, MeterType FROM MeterType ORDER BY MeterType");
