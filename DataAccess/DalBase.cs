@@ -26,16 +26,16 @@ namespace FASTER.MotorPool.DataAccess
         {
             using var connection = new SqliteConnection(ConnectionString);
             using var reader = Execute(connection, sql, parameters);
-            return reader.Read() ? (T)Load(typeof(T), reader) : null;
+            return reader.Read() ? (T)Load(typeof(T), reader, ColumnOrdinals(reader)) : null;
         }
 
         /// <summary>A read-only list holding one child object for each row.</summary>
         protected L FetchList<L>(string sql, object parameters = null) where L : class =>
-            FillList<L>(sql, parameters, (childType, reader) => Load(childType, reader));
+            FillList<L>(sql, parameters, Load);
 
         /// <summary>A read-only name/value list holding the first two columns of each row.</summary>
         protected L FetchNameValueList<L>(string sql, object parameters = null) where L : class =>
-            FillList<L>(sql, parameters, (pairType, reader) =>
+            FillList<L>(sql, parameters, (pairType, reader, columns) =>
             {
                 var types = pairType.GetConstructors()[0].GetParameters().Select(p => p.ParameterType).ToArray();
                 return Activator.CreateInstance(pairType, ConvertTo(reader.GetValue(0), types[0]), ConvertTo(reader.GetValue(1), types[1]));
@@ -44,17 +44,19 @@ namespace FASTER.MotorPool.DataAccess
         /// <summary>Creates a business object through its private constructor.</summary>
         protected static T Create<T>() => (T)Activator.CreateInstance(typeof(T), true);
 
-        private L FillList<L>(string sql, object parameters, Func<Type, SqliteDataReader, object> createChild)
+        private L FillList<L>(string sql, object parameters, Func<Type, SqliteDataReader, Dictionary<string, int>, object> createChild)
         {
             var list = Create<L>();
-            var childType = typeof(L);
-            while (!childType.IsGenericType || childType.GetGenericTypeDefinition() != typeof(Csla.ReadOnlyListBase<,>))
-                childType = childType.BaseType;
+            var listType = typeof(L);
+            while (!listType.IsGenericType || listType.GetGenericTypeDefinition() != typeof(Csla.ReadOnlyListBase<,>))
+                listType = listType.BaseType;
+            var childType = listType.GetGenericArguments()[1];
             using var connection = new SqliteConnection(ConnectionString);
             using var reader = Execute(connection, sql, parameters);
+            var columns = ColumnOrdinals(reader);
             SetIsReadOnly(list, false);
             while (reader.Read())
-                ((IList)list).Add(createChild(childType.GetGenericArguments()[1], reader));
+                ((IList)list).Add(createChild(childType, reader, columns));
             SetIsReadOnly(list, true);
             return list;
         }
@@ -69,12 +71,18 @@ namespace FASTER.MotorPool.DataAccess
             return command.ExecuteReader();
         }
 
-        private object Load(Type type, SqliteDataReader reader)
+        /// <summary>The ordinal of each column by its name; where two columns share a name, the first.</summary>
+        private static Dictionary<string, int> ColumnOrdinals(SqliteDataReader reader)
         {
-            var obj = Activator.CreateInstance(type, true);
             var columns = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
             for (var i = 0; i < reader.FieldCount; i++)
                 columns.TryAdd(reader.GetName(i), i);
+            return columns;
+        }
+
+        private object Load(Type type, SqliteDataReader reader, Dictionary<string, int> columns)
+        {
+            var obj = Activator.CreateInstance(type, true);
             foreach (var property in PropertyInfoManager.GetRegisteredProperties(type))
                 if (columns.TryGetValue(property.Name, out var ordinal) && !reader.IsDBNull(ordinal))
                     LoadProperty(obj, property, ConvertTo(reader.GetValue(ordinal), property.Type));
