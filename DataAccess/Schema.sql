@@ -37,8 +37,22 @@ CREATE TABLE User (
     IsMotorPoolApiUser INTEGER NOT NULL DEFAULT 0,
     LastLoginDateTime TEXT,
     PreferredLocationID INTEGER,
+    PreferredRentalClassID INTEGER,
+    PreferredDriverID INTEGER,
+    DefaultReservationLength TEXT,
+    DefaultReservationLengthValue INTEGER NOT NULL DEFAULT 0,
+    FailedPasswordAttemptCount INTEGER NOT NULL DEFAULT 0,
+    DriverLicenseChecked INTEGER NOT NULL DEFAULT 0,
+    LastPasswordChange TEXT,
+    CreatedUserID INTEGER,
     CreatedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    ModifiedUserID INTEGER,
     ModifiedDateTime TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE UserStatus (
+    UserDisableStatus INTEGER PRIMARY KEY,
+    StatusName TEXT NOT NULL
 );
 
 CREATE TABLE Domain (
@@ -271,9 +285,11 @@ CREATE TABLE LocationCancellationCharge (
 -- Drivers and their licences.
 CREATE TABLE Driver (
     DriverID INTEGER PRIMARY KEY,
-    PersonID INTEGER NOT NULL,
+    PersonID INTEGER NOT NULL UNIQUE,
     DriverNumber TEXT NOT NULL,
     DriverNumberExpirationDate TEXT,
+    LicenseTypeID INTEGER,
+    LicenseStateID INTEGER,
     LicenseClass TEXT,
     LicenseEndorsement TEXT,
     LicenseRestriction TEXT

@@ -4,8 +4,8 @@ using FASTER.MotorPool.Common;
 namespace FASTER.MotorPool.DataAccess
 {
     /// <summary>
-    /// A user with the person, driver's licence, department and preferred location that belong to
-    /// it, found by user name or e-mail, by person, by the identity provider's name or by user ID;
+    /// A user with the person, driver's licence, department, preferences, roles and status that belong
+    /// to it, found by user name or e-mail, by person, by the identity provider's name or by user ID;
     /// no match gives null.
     /// </summary>
     public class UserInfoDal : DalBase
@@ -16,7 +16,12 @@ namespace FASTER.MotorPool.DataAccess
                      p.CountryID, c.CountryName AS Country, p.StateID, s.StateName AS State, p.IsActiveDirectoryPerson,
                      p.DepartmentID, d.DepartmentName AS Department, tz.DisplayName AS TimeZone, l.LocationName AS PreferredLocation,
                      dr.DriverNumber, dr.DriverNumberExpirationDate AS DriverNumberExpirationDateTime,
-                     dr.LicenseClass AS Class, dr.LicenseEndorsement AS Endorsement, dr.LicenseRestriction AS Restriction
+                     dr.LicenseClass AS Class, dr.LicenseEndorsement AS Endorsement, dr.LicenseRestriction AS Restriction,
+                     dr.LicenseTypeID, lt.LicenseType, ls.StateName AS LicenseState, rc.Class AS PreferredRentalClass,
+                     pp.FirstName || ' ' || pp.LastName AS DriverName, pd.DriverNumber AS PreferredDriverNumber,
+                     pd.DriverNumberExpirationDate AS PreferredDriverNumberExpirationDateTime, us.StatusName,
+                     (SELECT group_concat(r.Role, ', ' ORDER BY r.Role) FROM UserRole ur JOIN Role r ON r.RoleID = ur.RoleID
+                      WHERE ur.UserID = u.UserID) AS RoleName
               FROM User u
               JOIN Person p ON p.PersonID = u.PersonID
               LEFT JOIN Country c ON c.CountryID = p.CountryID
@@ -24,7 +29,13 @@ namespace FASTER.MotorPool.DataAccess
               LEFT JOIN Department d ON d.DepartmentID = p.DepartmentID
               LEFT JOIN TimeZone tz ON tz.TimeZoneID = p.TimeZoneID
               LEFT JOIN Location l ON l.LocationID = u.PreferredLocationID
-              LEFT JOIN Driver dr ON dr.PersonID = p.PersonID ";
+              LEFT JOIN Driver dr ON dr.PersonID = p.PersonID
+              LEFT JOIN LicenseType lt ON lt.LicenseTypeID = dr.LicenseTypeID
+              LEFT JOIN State ls ON ls.StateID = dr.LicenseStateID
+              LEFT JOIN RentalClass rc ON rc.ClassID = u.PreferredRentalClassID
+              LEFT JOIN Driver pd ON pd.DriverID = u.PreferredDriverID
+              LEFT JOIN Person pp ON pp.PersonID = pd.PersonID
+              LEFT JOIN UserStatus us ON us.UserDisableStatus = u.UserDisableStatus ";
 
         public UserInfo Fetch(PersonCriteria criteria)
         {

@@ -665,7 +665,7 @@ namespace FASTER.MotorPool.Business.Info
             {
                 try
                 {
-                    if (IsGlobalContextKeyExist(CurrentDomainNameKey))
+                    if (IsGlobalContextKeyExist(AuthenticationModeKey))
                     {
                         return Convert.ToInt32(ApplicationContext.ClientContext[AuthenticationModeKey]);
                     }
@@ -682,7 +682,7 @@ namespace FASTER.MotorPool.Business.Info
             {
                 try
                 {
-                    if (IsGlobalContextKeyExist(CurrentDomainNameKey))
+                    if (IsGlobalContextKeyExist(IsActiveDirectoryPersonKey))
                     {
                         return Convert.ToBoolean(ApplicationContext.ClientContext[IsActiveDirectoryPersonKey]);
                     }

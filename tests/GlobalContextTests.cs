@@ -15,11 +15,15 @@ namespace FASTER.MotorPool.Tests
             ApplicationContext.ClientContext[GlobalContext.FirstNameKey] = "Ann";
             ApplicationContext.ClientContext[GlobalContext.LastNameKey] = "Lee";
             ApplicationContext.ClientContext[GlobalContext.DriverNumberExpirationDateTimeKey] = new DateTime(2027, 3, 1);
+            ApplicationContext.ClientContext[GlobalContext.AuthenticationModeKey] = 2;
+            ApplicationContext.ClientContext[GlobalContext.IsActiveDirectoryPersonKey] = true;
 
             Assert.Equal(42, GlobalContext.UserID);
             Assert.True(GlobalContext.IsDriver);
             Assert.Equal("Ann Lee", GlobalContext.FullName);
             Assert.Equal(new DateTime(2027, 3, 1), GlobalContext.DriverNumberExpirationDateTime);
+            Assert.Equal(2, GlobalContext.AuthenticationMode);
+            Assert.True(GlobalContext.IsActiveDirectoryPerson);
 
             ApplicationContext.ClientContext[GlobalContext.MiddleInitialKey] = "B";
             Assert.Equal("Ann B Lee", GlobalContext.FullName);
@@ -29,6 +33,7 @@ namespace FASTER.MotorPool.Tests
         public void AbsentValuesReadAsTheirDefaults()
         {
             ApplicationContext.ClientContext[GlobalContext.FirstNameKey] = "Ann";
+            ApplicationContext.ClientContext[GlobalContext.CurrentDomainNameKey] = "Fleet";
 
             Assert.Equal(0, GlobalContext.UserID);
             Assert.False(GlobalContext.IsDriver);
@@ -38,6 +43,7 @@ namespace FASTER.MotorPool.Tests
             Assert.Null(GlobalContext.LastLoginDateTime);
             Assert.Null(GlobalContext.Permissions);
             Assert.Equal(-1, GlobalContext.AuthenticationMode);
+            Assert.False(GlobalContext.IsActiveDirectoryPerson);
         }
 
         [Fact]
