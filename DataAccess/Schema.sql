@@ -507,8 +507,6 @@ CREATE TABLE RefreshToken (
     UserID INTEGER NOT NULL,
     Token TEXT NOT NULL,
     Expires TEXT NOT NULL,
-    IsExpired INTEGER NOT NULL DEFAULT 0,
-    IsActive INTEGER NOT NULL DEFAULT 1,
     CreatedDate TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP,
     CreatedByIp TEXT,
     RevokedDate TEXT,

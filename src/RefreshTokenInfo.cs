@@ -2,7 +2,6 @@ using System;
 using Csla;
 using System.Data.SqlClient;
 using Csla.Server;
-using FASTER.MotorPool.ObjectCache;
 
 namespace FASTER.MotorPool.Business.Info
 {
@@ -10,7 +9,6 @@ namespace FASTER.MotorPool.Business.Info
     /// RefreshTokenInfo Object
     /// </summary>
     [Serializable()]
-    [ObjectCache(CacheByCriteria = true)]
     [ObjectFactory("FASTER.MotorPool.DataAccess.RefreshTokenInfoDal, FASTER.MotorPool.DataAccess")]
     public class RefreshTokenInfo : ReadOnlyBase<RefreshTokenInfo>
     {        
@@ -37,8 +35,8 @@ namespace FASTER.MotorPool.Business.Info
         }
 
         /// <summary>
-        /// IsExpired and IsActive are loaded as stored values, not computed from Expires or
-        /// RevokedDate, so they reflect the state at fetch time.
+        /// IsExpired and IsActive are loaded as the fetch works them out from Expires and
+        /// RevokedDate, not computed on each read, so they reflect the state at fetch time.
         /// </summary>
         public static readonly PropertyInfo<bool> IsExpiredProperty = RegisterProperty<bool>(p => p.IsExpired);
         public bool IsExpired
@@ -101,9 +99,8 @@ namespace FASTER.MotorPool.Business.Info
         { }
 
         /// <summary>
-        /// The ObjectCache attribute caches by criteria, so repeated lookups of one token string
-        /// may return an earlier cached copy whose IsActive or revocation fields predate a later
-        /// change.
+        /// Not cached, so each lookup of a token string reads its current IsActive and revocation
+        /// fields.
         /// </summary>
         public static RefreshTokenInfo GetRefreshToken(string token)
         {

@@ -55,10 +55,9 @@ namespace FASTER.MotorPool.Business.Info
         }
 
         /// <summary>
-        /// The registered type is a non-nullable Int32 while the property is Int32?, so a missing
-        /// modifier reads back as 0, never null.
+        /// Null when the row has never been modified.
         /// </summary>
-        public static readonly PropertyInfo<Int32> ModifiedUserIDProperty = RegisterProperty<Int32>(p => p.ModifiedUserID);
+        public static readonly PropertyInfo<Int32?> ModifiedUserIDProperty = RegisterProperty<Int32?>(p => p.ModifiedUserID);
         public Int32? ModifiedUserID
         {
             get { return GetProperty(ModifiedUserIDProperty); }

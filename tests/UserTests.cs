@@ -29,7 +29,9 @@ namespace FASTER.MotorPool.Tests
                     (30, 3, 'cdiaz', 1, NULL, NULL, 0, 1, 0, NULL, NULL, NULL, 0, 0, 0, NULL, NULL, NULL);
                 INSERT INTO Driver (DriverID, PersonID, DriverNumber, DriverNumberExpirationDate, LicenseClass, LicenseTypeID, LicenseStateID) VALUES
                     (1, 1, 'D-100', '2027-06-30', 'B', 3, 7), (2, 2, 'D-200', '2028-01-15', NULL, NULL, NULL);
-                INSERT INTO RefreshToken (ID, UserID, Token, Expires, IsActive, CreatedByIp) VALUES (1, 10, 'tok-1', '2026-12-31 00:00:00', 1, '127.0.0.1');");
+                INSERT INTO RefreshToken (ID, UserID, Token, Expires, CreatedByIp, RevokedDate) VALUES
+                    (1, 10, 'tok-1', '2099-12-31 00:00:00', '127.0.0.1', NULL), (2, 10, 'old', '2020-01-01 00:00:00', '127.0.0.1', NULL),
+                    (3, 10, 'revoked', '2099-12-31 00:00:00', '127.0.0.1', '2026-12-01 08:00:00');");
         }
 
         [Fact]
@@ -76,9 +78,13 @@ namespace FASTER.MotorPool.Tests
         {
             var token = RefreshTokenInfo.GetRefreshToken("tok-1");
 
-            Assert.Equal((10, true, "127.0.0.1", new DateTime(2026, 12, 31)), (token.UserID, token.IsActive, token.CreatedByIp, token.Expires));
+            Assert.Equal((10, true, false, "127.0.0.1", new DateTime(2099, 12, 31)), (token.UserID, token.IsActive, token.IsExpired, token.CreatedByIp, token.Expires));
             Assert.Equal(DateTime.MinValue, token.RevokedDate);
             Assert.Null(RefreshTokenInfo.GetRefreshToken("tok-2"));
+            var expired = RefreshTokenInfo.GetRefreshToken("old");
+            Assert.Equal((false, true), (expired.IsActive, expired.IsExpired));
+            var revoked = RefreshTokenInfo.GetRefreshToken("revoked");
+            Assert.Equal((false, false, new DateTime(2026, 12, 1, 8, 0, 0)), (revoked.IsActive, revoked.IsExpired, revoked.RevokedDate));
         }
     }
 }
