@@ -84,24 +84,24 @@ namespace FASTER.MotorPool.Business.Info
         /// </summary>
         public static List<RentalClassInfo> RemoveDuplicateRentalClass(RentalClassInfoList rentalClassInfoList)
         {
-            List<RentalClassInfo> rentalClassInfoList_ = new List<RentalClassInfo>();
+            List<RentalClassInfo> distinctRentalClassList = new List<RentalClassInfo>();
             // Distinct on the anonymous type compares by ClassID value.
-            var rentalClassIDAnnonymousTypesList = rentalClassInfoList.Select(item => new { item.ClassID }).Distinct().ToList();
+            var distinctClassIDList = rentalClassInfoList.Select(item => new { item.ClassID }).Distinct().ToList();
 
-            for (int i = 0; i < rentalClassIDAnnonymousTypesList.Count; i++)
+            for (int i = 0; i < distinctClassIDList.Count; i++)
             {
                 // Rescans the whole list for each distinct ID, so the cost grows with the square
                 // of the item count.
-                RentalClassInfo eachRentalClass = rentalClassInfoList.Where(item => (item.ClassID == rentalClassIDAnnonymousTypesList.ElementAt(i).ClassID)).FirstOrDefault();
+                RentalClassInfo eachRentalClass = rentalClassInfoList.Where(item => (item.ClassID == distinctClassIDList.ElementAt(i).ClassID)).FirstOrDefault();
 
                 // Always true here, because every ID came from the same list.
                 if (eachRentalClass != null)
                 {
-                    rentalClassInfoList_.Add(eachRentalClass);
+                    distinctRentalClassList.Add(eachRentalClass);
                 }
             }
 
-            return rentalClassInfoList_;
+            return distinctRentalClassList;
         }
     }
 
