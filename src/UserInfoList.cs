@@ -101,8 +101,7 @@ namespace FASTER.MotorPool.Business.Info
         {
             // The cache attribute on the class keys results by criteria and by user, so two
             // criteria that compare equal return the same cached list for the same user.
-            UserInfoList list = new DataPortal<UserInfoList>().Fetch(criteria);
-            return list;
+            return new DataPortal<UserInfoList>().Fetch(criteria);
         }
 
         #endregion
